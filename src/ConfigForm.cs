@@ -68,8 +68,8 @@ namespace gKabe
 
             helpMessageHash.Add((string)rightMarginTrackBar.Tag, "カレンダー右側の余白を設定する");
             helpMessageHash.Add((string)leftMarginTrackBar.Tag, "カレンダー左側の余白を設定する");
-            helpMessageHash.Add((string)xPitchTrackBar.Tag, "カレンダー文字の行間を調整する");
-            helpMessageHash.Add((string)yPitchTrackBar.Tag, "カレンダー文字の横の文字間隔を指定する");
+            helpMessageHash.Add((string)xPitchTrackBar.Tag, "カレンダー文字の横の文字間隔を指定する");
+            helpMessageHash.Add((string)yPitchTrackBar.Tag, "カレンダー文字の行間を調整する");
 
             trackBars = new TrackBar[]{
                 rightMarginTrackBar,
