@@ -69,7 +69,7 @@ namespace Google.GData.Client
         /// <summary>
         /// Reads the account file and signs in; throws when either fails.
         /// </summary>
-        protected XmlDocument SignIn(out XmlNamespaceManager ns)
+        protected XmlDocument SignIn()
         {
             XmlDocument account = readAccount();
             if (account == null)
@@ -77,16 +77,23 @@ namespace Google.GData.Client
                 throw new System.Net.WebException("Google Calendar could not be reached");
             }
             authenticate(account);
-            ns = new XmlNamespaceManager(account.NameTable);
+            return account;
+        }
+
+        /// <summary>
+        /// The prefixes a: (Atom) and gd: (GData) for the account file's XPath queries.
+        /// </summary>
+        protected static XmlNamespaceManager Namespaces(XmlDocument account)
+        {
+            XmlNamespaceManager ns = new XmlNamespaceManager(account.NameTable);
             ns.AddNamespace("a", AtomNamespace);
             ns.AddNamespace("gd", GDataNamespace);
-            return account;
+            return ns;
         }
 
         private string authenticate(XmlDocument account)
         {
-            XmlNamespaceManager ns = new XmlNamespaceManager(account.NameTable);
-            ns.AddNamespace("a", AtomNamespace);
+            XmlNamespaceManager ns = Namespaces(account);
             XmlNode email = account.SelectSingleNode("/a:feed/a:author/a:email", ns);
             XmlNode pass = account.SelectSingleNode("/a:feed/a:password", ns);
             if (email == null || pass == null || userName != email.InnerText.Trim() || password != pass.InnerText)
@@ -164,8 +171,8 @@ namespace Google.GData.Calendar
         /// </summary>
         public EventFeed Query(EventQuery query)
         {
-            XmlNamespaceManager ns;
-            XmlDocument account = SignIn(out ns);
+            XmlDocument account = SignIn();
+            XmlNamespaceManager ns = Namespaces(account);
             EventFeed feed = new EventFeed();
             foreach (XmlNode node in account.SelectNodes("/a:feed/a:entry", ns))
             {
