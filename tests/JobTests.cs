@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -94,8 +93,7 @@ namespace gKabe.Tests
             {
                 opened = dialog;
                 owner = dialog.Owner;
-                typeof(Control).GetMethod("OnMouseEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(Get<TrackBar>(dialog, "xPitchTrackBar"), new object[] { EventArgs.Empty });
+                Raise(Get<TrackBar>(dialog, "xPitchTrackBar"), "OnMouseEnter", EventArgs.Empty);
                 help = Get<ToolStripStatusLabel>(dialog, "toolStripStatusLabel").Text;
             });
 

@@ -127,9 +127,16 @@ namespace gKabe.Tests
             int x = s.LeftMargin + s.XPitch * (int)date.DayOfWeek + (int)(s.XPitch * s.XPitchDiffRat) + s.XPitch / 2;
             int y = s.YPitch * (row + 2) + (int)(s.YPitch * s.YPitchDiffRat) + s.YPitch / 2;
             PictureBox box = Boxes[s.StartMonthRel];
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+            Raise(box, "OnClick", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
             return Window.toolTipText;
+        }
+
+        /// <summary>
+        /// Raises a control's event as the mouse does, through its protected On... method.
+        /// </summary>
+        protected static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
         protected static int CountPixels(PictureBox box, Color color)
