@@ -226,6 +226,11 @@ namespace gKabe
                 this.Cursor = Cursors.Default;
                 MessageBox.Show("認証に失敗しました");
             }
+            catch (System.Net.WebException)
+            {
+                this.Cursor = Cursors.Default;
+                MessageBox.Show("通信に失敗しました");
+            }
         }
 
         private void googleCalendarCheckBox_CheckedChanged(object sender, EventArgs e)

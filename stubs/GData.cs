@@ -53,17 +53,9 @@ namespace Google.GData.Client
             this.password = password;
         }
 
-        /// <summary>
-        /// "" when the account file can't be read, as when the server can't be reached.
-        /// </summary>
         public string QueryAuthenticationToken()
         {
-            XmlDocument account = readAccount();
-            if (account == null)
-            {
-                return "";
-            }
-            return authenticate(account);
+            return authenticate(readAccount());
         }
 
         /// <summary>
@@ -72,10 +64,6 @@ namespace Google.GData.Client
         protected XmlDocument SignIn()
         {
             XmlDocument account = readAccount();
-            if (account == null)
-            {
-                throw new System.Net.WebException("Google Calendar could not be reached");
-            }
             authenticate(account);
             return account;
         }
@@ -107,22 +95,25 @@ namespace Google.GData.Client
             }
         }
 
+        /// <summary>
+        /// Throws WebException when the account file can't be read, as a real network failure does.
+        /// </summary>
         private static XmlDocument readAccount()
         {
             string path = Environment.GetEnvironmentVariable(StubFileVariable);
-            if (string.IsNullOrEmpty(path))
-            {
-                return null;
-            }
             try
             {
+                if (string.IsNullOrEmpty(path))
+                {
+                    throw new System.IO.FileNotFoundException(StubFileVariable + " is not set");
+                }
                 XmlDocument account = new XmlDocument();
                 account.Load(path);
                 return account;
             }
             catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException || e is XmlException)
             {
-                return null;
+                throw new System.Net.WebException("Google Calendar could not be reached", e);
             }
         }
     }
