@@ -92,8 +92,10 @@ namespace gKabe
         }
         private void okButton_Click(object sender, EventArgs e)
         {
-            applyConfig();
-            this.Close();
+            if (applyConfig())
+            {
+                this.Close();
+            }
         }
         private void cancelButton_Click(object sender, EventArgs e)
         {
@@ -103,14 +105,21 @@ namespace gKabe
         {
             applyConfig();
         }
-        private void applyConfig()
+        private bool applyConfig()
         {
+            int interval, startMonth;
+            if (!int.TryParse(intervalTextBox.Text, out interval) || interval <= 0 || !int.TryParse(startMonthTextBox.Text, out startMonth))
+            {
+                MessageBox.Show("更新間隔と過去表示に数値を入力してください");
+                return false;
+            }
+
             // 基本設定
             Properties.Settings.Default.PropertyValues[(string)(googleCalendarCheckBox.Tag)].PropertyValue = googleCalendarCheckBox.Checked;
             Properties.Settings.Default.PropertyValues[(string)(userNameTextBox.Tag)].PropertyValue = userNameTextBox.Text;
             Properties.Settings.Default.PropertyValues[(string)(passwordTextBox.Tag)].PropertyValue = passwordTextBox.Text;
-            Properties.Settings.Default.PropertyValues[(string)(intervalTextBox.Tag)].PropertyValue = Convert.ToInt32(intervalTextBox.Text);
-            Properties.Settings.Default.PropertyValues[(string)(startMonthTextBox.Tag)].PropertyValue = Convert.ToInt32(startMonthTextBox.Text);
+            Properties.Settings.Default.PropertyValues[(string)(intervalTextBox.Tag)].PropertyValue = interval;
+            Properties.Settings.Default.PropertyValues[(string)(startMonthTextBox.Tag)].PropertyValue = startMonth;
 
             // 色設定
             foreach (Label label in colorLabels)
@@ -131,6 +140,7 @@ namespace gKabe
             ((Form1)Owner).LoadGCal();
             ((Form1)Owner).PaintView();
             this.Cursor = Cursors.Default;
+            return true;
         }
         private void colorButton_Click(object sender, EventArgs e)
         {

@@ -117,6 +117,16 @@ namespace gKabe.Tests
                 Get<TextBox>(dialog, "userNameTextBox").Text = "user@example.com";
                 Get<TextBox>(dialog, "passwordTextBox").Text = "secret";
                 Get<MaskedTextBox>(dialog, "startMonthTextBox").Text = "2";
+                foreach (string badInterval in new[] { "", "0" })
+                {
+                    Get<MaskedTextBox>(dialog, "intervalTextBox").Text = badInterval;
+                    string shown = null;
+                    WithDialog(() => Click(dialog, "okButton"), box => shown = box.Text);
+                    Assert.Equal("更新間隔と過去表示に数値を入力してください", shown);
+                    Assert.True(dialog.Visible);
+                    Assert.False(Settings.Default.UseGoogleCalendar);
+                }
+                Get<MaskedTextBox>(dialog, "intervalTextBox").Text = "600000";
                 Click(dialog, "okButton");
             });
 
