@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using Google.GData.Calendar;
 using Google.GData.Client;
@@ -27,7 +29,7 @@ namespace gKabe
             helpMessageHash.Add((string)this.userNameTextBox.Tag, " ユーザー名を設定します(例：sample@gmail.com)");
             helpMessageHash.Add((string)this.passwordTextBox.Tag, "パスワードを設定します");
             this.userNameTextBox.Text = (string)Properties.Settings.Default.PropertyValues[(string)(userNameTextBox.Tag)].PropertyValue;
-            this.passwordTextBox.Text = (string)Properties.Settings.Default.PropertyValues[(string)(passwordTextBox.Tag)].PropertyValue;
+            this.passwordTextBox.Text = Unprotect((string)Properties.Settings.Default.PropertyValues[(string)(passwordTextBox.Tag)].PropertyValue);
 
             helpMessageHash.Add((string)this.lastGCalLoadTimeLabel.Tag, "最後にGoogleCalendarからデータを取得した時刻を表示します");
             if (Form1.LastLoadGCal.Year > 1)
@@ -117,7 +119,7 @@ namespace gKabe
             // 基本設定
             Properties.Settings.Default.PropertyValues[(string)(googleCalendarCheckBox.Tag)].PropertyValue = googleCalendarCheckBox.Checked;
             Properties.Settings.Default.PropertyValues[(string)(userNameTextBox.Tag)].PropertyValue = userNameTextBox.Text;
-            Properties.Settings.Default.PropertyValues[(string)(passwordTextBox.Tag)].PropertyValue = passwordTextBox.Text;
+            Properties.Settings.Default.PropertyValues[(string)(passwordTextBox.Tag)].PropertyValue = Protect(passwordTextBox.Text);
             Properties.Settings.Default.PropertyValues[(string)(intervalTextBox.Tag)].PropertyValue = interval;
             Properties.Settings.Default.PropertyValues[(string)(startMonthTextBox.Tag)].PropertyValue = startMonth;
 
@@ -141,6 +143,27 @@ namespace gKabe
             ((Form1)Owner).PaintView();
             this.Cursor = Cursors.Default;
             return true;
+        }
+        /// <summary>
+        /// パスワードは利用者ごとの鍵で暗号化して保存する
+        /// </summary>
+        internal static string Protect(string password)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
+        }
+        /// <summary>
+        /// A password saved before it was encrypted is not Base64 of protected data, and is returned as it is.
+        /// </summary>
+        internal static string Unprotect(string saved)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception e) when (e is FormatException || e is CryptographicException)
+            {
+                return saved;
+            }
         }
         private void colorButton_Click(object sender, EventArgs e)
         {

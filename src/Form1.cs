@@ -78,7 +78,7 @@ namespace gKabe
             }
 
             CalendarService calendarService = new CalendarService("gKabe");
-            calendarService.setUserCredentials(Properties.Settings.Default.UserName, Properties.Settings.Default.Password);
+            calendarService.setUserCredentials(Properties.Settings.Default.UserName, ConfigForm.Unprotect(Properties.Settings.Default.Password));
 
             EventQuery query = new EventQuery();
             query.StartTime = startMonth;

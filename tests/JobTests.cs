@@ -133,11 +133,13 @@ namespace gKabe.Tests
             Settings.Default.Reload();
             Assert.Equal(2, Settings.Default.StartMonthRel);
             Assert.True(Settings.Default.UseGoogleCalendar);
+            Assert.NotEqual("secret", Settings.Default.Password);
             Assert.Equal(4, Boxes.Count);
             Assert.NotEqual("", Hover(10));
 
             WithSettingsDialog(dialog =>
             {
+                Assert.Equal("secret", Get<TextBox>(dialog, "passwordTextBox").Text);
                 Get<MaskedTextBox>(dialog, "startMonthTextBox").Text = "3";
                 Click(dialog, "cancelButton");
             });

@@ -75,7 +75,7 @@ namespace gKabe.Tests
         {
             Settings.Default.UseGoogleCalendar = true;
             Settings.Default.UserName = "user@example.com";
-            Settings.Default.Password = password;
+            Settings.Default.Password = ConfigForm.Protect(password);
         }
 
         protected Form1 Start()
