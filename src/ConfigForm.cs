@@ -206,6 +206,9 @@ namespace gKabe
             g.DrawString("7", baseFont, brushWeek, leftMargin, top);
             g.DrawString("8", baseFont, brushSat, leftMargin * 2, top);
             g.DrawString("9", baseFont, brushSun, leftMargin * 3, top);
+            brushWeek.Dispose();
+            brushSat.Dispose();
+            brushSun.Dispose();
         }
         private void setControlEvent(Control argControl)
         {

@@ -100,7 +100,7 @@ namespace gKabe
 
         private void showMsgFromXY(int x, int y)
         {
-            int xIdx = (x - LEFT_MARGIN - msgXDif) / X_PITCH;
+            int xIdx = (int)Math.Floor((double)(x - LEFT_MARGIN - msgXDif) / X_PITCH);
             // Subtracting 2 skips the month-title row and the weekday row above the day grid. The
             // msg offsets match the ones paintPicture uses for cell shading, so a hover hits the
             // shaded box.
@@ -208,8 +208,13 @@ namespace gKabe
         private void paintPicture()
         {
             // A fresh bitmap is made on every paint, sized to the box set in the constructor.
+            System.Drawing.Image oldImage = this.pictureBox.Image;
             this.pictureBox.Image = new System.Drawing.Bitmap(
                 pictureBox.Size.Width, pictureBox.Size.Height);
+            if (oldImage != null)
+            {
+                oldImage.Dispose();
+            }
 
             System.Drawing.Graphics grap = System.Drawing.Graphics.FromImage(pictureBox.Image);
 
@@ -284,11 +289,21 @@ namespace gKabe
                 }
             }
 
+            grap.Dispose();
+            todayPen.Dispose();
+            brush.Dispose();
+            fillBrush.Dispose();
             pictureBox.Refresh();
         }
 
         private void initBrush()
         {
+            if (weekBrush != null)
+            {
+                weekBrush.Dispose();
+                sunBrush.Dispose();
+                satBrush.Dispose();
+            }
             weekBrush = new System.Drawing.SolidBrush(Properties.Settings.Default.CalendarColor);
             sunBrush = new System.Drawing.SolidBrush(Properties.Settings.Default.SunColor);
             satBrush = new System.Drawing.SolidBrush(Properties.Settings.Default.SatColor);
@@ -370,12 +385,13 @@ namespace gKabe
                 string tEnd = "     ";
 
                 // Times appear only on the event's first and last day. Days in between get five
-                // blanks in place of a time. Only the day number is compared, not the month.
-                if (strDate.Day == this.day)
+                // blanks in place of a time.
+                System.DateTime thisDate = new System.DateTime(year, month, day);
+                if (strDate.Date == thisDate)
                 {
                     tStr = strDate.ToShortTimeString();
                 }
-                if (endDate.Day == this.day)
+                if (endDate.Date == thisDate)
                 {
                     tEnd = endDate.ToShortTimeString();
                 }
