@@ -45,6 +45,11 @@ namespace gKabe
             {
                 HideToolTip(box);
                 this.Controls.Remove(box);
+                if (box.Image != null)
+                {
+                    box.Image.Dispose();
+                }
+                box.Dispose();
             }
             pictureBoxes.Clear();
 
