@@ -101,12 +101,12 @@ namespace Google.GData.Client
         private static XmlDocument readAccount()
         {
             string path = Environment.GetEnvironmentVariable(StubFileVariable);
+            if (string.IsNullOrEmpty(path))
+            {
+                throw new System.Net.WebException(StubFileVariable + " is not set");
+            }
             try
             {
-                if (string.IsNullOrEmpty(path))
-                {
-                    throw new System.IO.FileNotFoundException(StubFileVariable + " is not set");
-                }
                 XmlDocument account = new XmlDocument();
                 account.Load(path);
                 return account;
