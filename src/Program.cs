@@ -78,14 +78,9 @@ namespace gKabe
 
         private void pictureBox_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            int x, y;
-
             System.Drawing.Point p = pictureBox.PointToClient(System.Windows.Forms.Cursor.Position);
 
-            x = p.X;
-            y = pictureBox.PointToClient(System.Windows.Forms.Cursor.Position).Y;
-
-            showMsgFromXY(x, y);
+            showMsgFromXY(p.X, p.Y);
         }
 
         private void pictureBox_Click(object sender, EventArgs e)
