@@ -229,16 +229,13 @@ namespace gKabe
             y = 0;
             grap.DrawString(monthMark, font, brush, x, y);
 
-            x = 0;
             y = Y_PITCH;
             for (int i = 0; i < weekMark.Length; i++)
             {
                 grap.DrawString(weekMark[i], font, getBrush(i), LEFT_MARGIN + X_PITCH * i, y);
             }
 
-            x = 8;
             y += Y_PITCH;
-            sz = grap.MeasureString(" 99 ", font);
 
             for (int row = 0; row < day.Length; row++)
             {
