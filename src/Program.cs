@@ -27,7 +27,7 @@ namespace gKabe
         /// Taken once when the class is first used, so "today" is the date at that moment and does
         /// not advance while running.
         /// </summary>
-        public static System.DateTime curDate = new System.DateTime(System.DateTime.Now.Ticks);
+        public static System.DateTime curDate = System.DateTime.Now;
 
         public int Year = 2007;
         public int Month = 12;
