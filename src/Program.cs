@@ -122,11 +122,11 @@ namespace gKabe
             }
         }
 
-        public static void SetEntry(string id, string title, System.DateTime strDate, System.DateTime endDate, bool allDay)
+        public static void SetEntry(string id, string title, System.DateTime startDate, System.DateTime endDate, bool allDay)
         {
             // Truncating the start to midnight lets the loop reach the start day even when the
             // end's time of day is earlier than the start's.
-            System.DateTime tDate = new System.DateTime(strDate.Year, strDate.Month, strDate.Day);
+            System.DateTime tDate = new System.DateTime(startDate.Year, startDate.Month, startDate.Day);
 
             // An all-day event's end is the following midnight. Pulling it back one minute keeps
             // that next day unmarked: an event on the 3rd ends at 4th 00:00, becomes 3rd 23:59,
@@ -148,7 +148,7 @@ namespace gKabe
                 KabeMonth kabeMonth = (KabeMonth)kabeMonthHash[y * 100 + m];
                 if (kabeMonth != null)
                 {
-                    kabeMonth.kabeDays[d].SetEntry(id, title, strDate, endDate, allDay);
+                    kabeMonth.kabeDays[d].SetEntry(id, title, startDate, endDate, allDay);
                 }
 
                 tDate = tDate.AddDays(1);
@@ -360,7 +360,7 @@ namespace gKabe
             this.day = day;
         }
 
-        public void SetEntry(string id, string title, System.DateTime strDate, System.DateTime endDate, bool allDay)
+        public void SetEntry(string id, string title, System.DateTime startDate, System.DateTime endDate, bool allDay)
         {
             // Removing the id first lets a re-sent event replace its old text and not be listed
             // twice.
@@ -379,9 +379,9 @@ namespace gKabe
                 // Times appear only on the event's first and last day. Days in between get five
                 // blanks in place of a time.
                 System.DateTime thisDate = new System.DateTime(year, month, day);
-                if (strDate.Date == thisDate)
+                if (startDate.Date == thisDate)
                 {
-                    tStr = strDate.ToShortTimeString();
+                    tStr = startDate.ToShortTimeString();
                 }
                 if (endDate.Date == thisDate)
                 {
