@@ -126,7 +126,7 @@ namespace gKabe
         {
             // Truncating the start to midnight lets the loop reach the start day even when the
             // end's time of day is earlier than the start's.
-            System.DateTime tDate = new System.DateTime(startDate.Year, startDate.Month, startDate.Day);
+            System.DateTime tDate = startDate.Date;
 
             // An all-day event's end is the following midnight. Pulling it back one minute keeps
             // that next day unmarked: an event on the 3rd ends at 4th 00:00, becomes 3rd 23:59,
